@@ -28,8 +28,8 @@ namespace Canvas
                 if(!int.TryParse(txtNum2.Text,out num2))
                     throw new Exception("value For Number2 is invalid"); 
 
-                // The addition is unchecked by default, so 2147483647 + 1 wraps to -2147483648.
-                txtResult.Text = $"the sum of {num1} and {num2} is : {num1 + num2}";
+                // The sum is taken in long, so 2147483647 + 1 shows 2147483648 instead of wrapping.
+                txtResult.Text = $"the sum of {num1} and {num2} is : {(long)num1 + num2}";
             }
             catch(Exception ex)
             {

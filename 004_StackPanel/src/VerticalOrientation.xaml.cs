@@ -23,9 +23,9 @@ namespace StackPanel
                 // checked first, so when both are bad only its message appears.
                 if (int.TryParse(txtNum1.Text, out num1))
                 {
-                    // The sum is unchecked: 2147483647 plus 1 shows -2147483648.
+                    // The sum is taken in long: 2147483647 plus 1 shows 2147483648.
                     if (int.TryParse(txtNum2.Text, out num2))
-                        txtResult.Text = $"the sum of {num1} and {num2} is : {num1 + num2}";
+                        txtResult.Text = $"the sum of {num1} and {num2} is : {(long)num1 + num2}";
                     else
                         throw new Exception("value For Number2 is invalid");
                 }
