@@ -5,17 +5,15 @@ namespace Canvas
 {
     public class App : Application
     {
-        [System.Diagnostics.DebuggerNonUserCode()]
         public void InitializeComponent()
         {
-            this.StartupUri = new System.Uri("CanvasContainer.xaml", System.UriKind.Relative);
+            this.StartupUri = new Uri("CanvasContainer.xaml", UriKind.Relative);
         }
         
         /// <summary>
         /// WPF needs its UI on a single-threaded apartment thread.
         /// </summary>
-        [System.STAThreadAttribute()]
-        [System.Diagnostics.DebuggerNonUserCode()]
+        [STAThread]
         public static void Main()
         {
             App app = new App();
